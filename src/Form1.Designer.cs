@@ -448,7 +448,7 @@ namespace DTC
             // saveFileDialog1
             // 
             this.saveFileDialog1.DefaultExt = "txt";
-            this.saveFileDialog1.Filter = "*.txt|Wszystkie pliki";
+            this.saveFileDialog1.Filter = "Wszystkie pliki|*.txt";
             this.saveFileDialog1.Title = "Zapisz jako";
             this.saveFileDialog1.FileOk += new System.ComponentModel.CancelEventHandler(this.saveFileDialog1_FileOk);
             // 

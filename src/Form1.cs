@@ -18,6 +18,8 @@ namespace DTC
         public Form1()
         {
             InitializeComponent();
+            // Mono gives each TextBox its own edit menu, which hides the designer's ContextMenuStrip.
+            textBox1.ContextMenu = textBox2.ContextMenu = null;
         }
 
         private void button1_Click(object sender, EventArgs e)
