@@ -97,6 +97,7 @@ namespace DTC.Tests
 
                 lowerMenu["zaznaczWszystkoToolStripMenuItem1"].PerformClick();
                 Assert.Equal(Standard, lower.SelectedText);
+                Clipboard.Clear();
                 lowerMenu["kopiujToolStripMenuItem1"].PerformClick();
                 Assert.Equal(Standard, Clipboard.GetText());
 
@@ -111,6 +112,21 @@ namespace DTC.Tests
 
                 lowerMenu["wyczyśćToolStripMenuItem1"].PerformClick();
                 Assert.Equal("", lower.Text);
+            });
+        }
+
+        [Fact]
+        public void EdycjaCopiesTheLowerSelectionAndPastesIntoTheUpperBox()
+        {
+            FormRunner.Run((form, captions) =>
+            {
+                Encode(form, Plain);
+                form.textBox1.Clear();
+                form.textBox2.SelectAll();
+                Clipboard.Clear();
+                form.MenuItem("edycjaToolStripMenuItem", "kopiujToolStripMenuItem2").PerformClick();
+                form.MenuItem("edycjaToolStripMenuItem", "wklejToolStripMenuItem1").PerformClick();
+                Assert.Equal(Standard, form.textBox1.Text);
             });
         }
 

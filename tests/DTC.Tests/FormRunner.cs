@@ -20,26 +20,32 @@ namespace DTC.Tests
             Exception error = null;
             var thread = new Thread(() =>
             {
-                var form = new Form1();
-                var captions = new List<string>();
-                var timer = new System.Windows.Forms.Timer { Interval = 50 };
-                timer.Tick += (s, e) =>
+                try
                 {
-                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f != form && f.Visible).ToList())
+                    var form = new Form1();
+                    var captions = new List<string>();
+                    var handled = new HashSet<Form> { form };
+                    var timer = new System.Windows.Forms.Timer { Interval = 50 };
+                    timer.Tick += (s, e) =>
                     {
-                        captions.Add(open.Text);
-                        (onDialog ?? (f => f.Close()))(open);
-                    }
-                };
-                form.Shown += (s, e) =>
-                {
-                    timer.Start();
-                    try { test(form, captions); }
-                    catch (Exception ex) { error = ex; }
-                    timer.Stop();
-                    form.Close();
-                };
-                Application.Run(form);
+                        // A closed window may stay open until its loop's next turn: each is handled once.
+                        foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Visible && handled.Add(f)).ToList())
+                        {
+                            captions.Add(open.Text);
+                            (onDialog ?? (f => f.Close()))(open);
+                        }
+                    };
+                    form.Shown += (s, e) =>
+                    {
+                        timer.Start();
+                        try { test(form, captions); }
+                        catch (Exception ex) { error = ex; }
+                        timer.Stop();
+                        form.Close();
+                    };
+                    Application.Run(form);
+                }
+                catch (Exception ex) { error = ex; }
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.IsBackground = true;
