@@ -1315,12 +1315,12 @@ namespace DTC
         /// <summary>
         /// Wired only to radioButton1. Because the two buttons form one group, switching either way
         /// changes radioButton1 and lands here. button2 is off after any check of the current text,
-        /// so button1 is turned back on.
+        /// so button1 is turned back on, unless that check rejected the text.
         /// </summary>
         private void radioButton1_CheckedChanged(object sender, EventArgs e)
         {
             textBox2.Clear();
-            if (!button2.Enabled)
+            if (!button2.Enabled && label2.Text != "Błąd w tekście!")
             {
                 button1.Enabled = true;
             }
@@ -1492,7 +1492,8 @@ namespace DTC
 
         /// <summary>
         /// File.CreateText overwrites an existing file and writes UTF-8, which keeps Polish
-        /// letters. Only the result in textBox2 is saved.
+        /// letters. Only the result in textBox2 is saved. A file that can't be written is reported
+        /// and the writer is closed.
         /// </summary>
         private void saveFileDialog1_FileOk(object sender, CancelEventArgs e)
         {
@@ -1502,10 +1503,18 @@ namespace DTC
             saveFileDialog1.DefaultExt = "txt";
             fileName = saveFileDialog1.FileName;
 
-            sw = File.CreateText(fileName);
-            sw.Write(textBox2.Text);
-            sw.Flush();
-            sw.Close();
+            try
+            {
+                using (sw = File.CreateText(fileName))
+                {
+                    sw.Write(textBox2.Text);
+                    sw.Flush();
+                }
+            }
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+            {
+                MessageBox.Show("Nie można zapisać pliku!\n" + ex.Message, "Błąd zapisu", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         /// <summary>

@@ -291,6 +291,8 @@ namespace DTC.Tests
             {
                 Check(form, text);
                 AssertRejected(form, captions, caption);
+                form.Press("radioButton2");
+                Assert.False(form.button1.Enabled);
             });
         }
 
