@@ -565,8 +565,7 @@ namespace DTC
                         MessageBoxButtons.OK, MessageBoxIcon.Error);
                     break;
             }
-            int retValue = ret1;
-            return retValue;
+            return ret1;
         }
         /// <summary>
         /// Splits on single spaces and drops empty entries, so repeated spaces never produce empty
@@ -580,8 +579,7 @@ namespace DTC
             string[] wyrazy = null;
             wyrazy = zdanie.Split(sep, StringSplitOptions.RemoveEmptyEntries);
 
-            string[] ret = wyrazy;
-            return ret;
+            return wyrazy;
         }
         /// <summary>
         /// Reverses each word in place in the given array and appends one space to every word but
@@ -631,8 +629,7 @@ namespace DTC
                 x++;
             }
 
-            string[] ret = wyrazy;
-            return ret;
+            return wyrazy;
         }
         /// <summary>
         /// Plain concatenation; the spaces must already be inside the words.
@@ -641,8 +638,7 @@ namespace DTC
         {
             string zdanie = null;
             zdanie = string.Concat(wyrazy);
-            string ret = zdanie;
-            return ret;
+            return zdanie;
         }
         /// <summary>
         /// Standard encoding: reverse each word, Reorder each word, then MakeStandard. Each result
@@ -654,13 +650,10 @@ namespace DTC
             string[] wyrazy = null;
             string displayText = null;
             string[] wyrazyRev = null;
-            string displayTextRev = null;
             string[] wyrazyReorder = null;
             string displayTextReorder = null;
             string[] wyrazyDisplay = null;
             string displayStandard = null;
-
-            string test = null;
 
             wyrazy = Wyraz(sourceText);
             wyrazyRev = Invert(wyrazy);
@@ -669,13 +662,11 @@ namespace DTC
             wyrazyDisplay = Reorder(wyrazyReorder);
             displayTextReorder = ZwrocZdanie(wyrazyDisplay);
             wyrazyDisplay = Wyraz(displayTextReorder);
-            test = Segment(wyrazyDisplay);
 
             displayStandard = MakeStandard(wyrazyDisplay);
 
             
-            string displayStd = displayStandard;
-            return displayStd;
+            return displayStandard;
         }
         /// <summary>
         /// Rearranges each word in place. Characters at odd positions come first, left to right,
@@ -737,8 +728,7 @@ namespace DTC
                 x++;
             }
 
-            string[] outString = wyrazy;
-            return outString;
+            return wyrazy;
         }
         /// <summary>
         /// Builds the column view shown as step 3. For each character position it writes the
@@ -806,8 +796,7 @@ namespace DTC
 
             }
 
-            string segmentTemp = segment;
-            return segmentTemp;
+            return segment;
         }
         /// <summary>
         /// Builds the standard code: a two-digit maximum word length, a three-digit word count,
@@ -941,8 +930,7 @@ namespace DTC
 
             standard = standard + string.Concat(wyrazyReorder);
 
-            string ret = standard;
-            return ret;
+            return standard;
         }
 
         /// <summary>
@@ -1048,8 +1036,7 @@ namespace DTC
             string hexText = MakeHex(sourceText);
             result = MakeBinary(hexText);
 
-            string binaryText = result;
-            return binaryText;
+            return result;
         }
 
 
@@ -1308,8 +1295,7 @@ namespace DTC
                 b++;
             }
 
-            string hexText = endResult;
-            return hexText;
+            return endResult;
         }
 
         /// <summary>
@@ -1417,8 +1403,7 @@ namespace DTC
                 x++;
             }
 
-            string binaryText = outactual;
-            return binaryText;
+            return outactual;
         }
         /// <summary>
         /// Clipboard.SetText throws on empty text, so copy only when something is selected.
@@ -1610,9 +1595,7 @@ namespace DTC
                     }
                 }
             }
-            int retValue = ret1;
-
-            switch (retValue)
+            switch (ret1)
             {
                 case (0):
                     break;
@@ -1627,8 +1610,7 @@ namespace DTC
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
                     break;
             }
-            retValue = ret1;
-            return retValue;
+            return ret1;
         }
         /// <summary>
         /// Reads one header field of complex code. The bits become hex digits four at a time; each
@@ -1747,8 +1729,7 @@ namespace DTC
             else
                 length = 9999;
 
-            int retValue = length;
-            return retValue;
+            return length;
         }
         /// <summary>
         /// Decides whether decode input is standard code (1), complex code (2) or neither (3, after
@@ -2235,8 +2216,7 @@ namespace DTC
                 MessageBox.Show("Tekst niezaszyfrowany lub zaszyfrowany nieprawidłowo!", "Błąd 09",
                 MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
-            int retValue = ret1;
-            return retValue;
+            return ret1;
         }
         /// <summary>
         /// Returns 1 if any 8-digit group, read as two hex digits, is not one of the 111 codes
@@ -2435,8 +2415,7 @@ namespace DTC
                     x = x + 2;
             }
 
-            int retValue = ret;
-            return retValue;
+            return ret;
         }
         /// <summary>
         /// Four binary digits become one hex digit. The length must be a multiple of 4 and only 0
@@ -2501,8 +2480,7 @@ namespace DTC
                 x = x + 4;
             }
 
-            string convert = convertText;
-            return convert;
+            return convertText;
         }
         /// <summary>
         /// Inverse of MakeHex: each pair goes back to its character through the shared index. A
@@ -2755,8 +2733,7 @@ namespace DTC
                 x = x + 2;
             }
 
-            string convert = convertText;
-            return convert;
+            return convertText;
         }
         /// <summary>
         /// Undoes MakeStandard's layout. After the five header digits, characters are dealt to the
@@ -2772,7 +2749,6 @@ namespace DTC
             string convert = null;
             int n;
             int length, dataLength, len,count1;
-            string temp = null;
                             
             length = sourceText.Length;
             n = 0;
@@ -2841,8 +2817,7 @@ namespace DTC
                 }
 
             convert = string.Concat(wyrazyReorder);
-            temp = convert;
-            return temp;
+            return convert;
         }
 
 
@@ -2865,8 +2840,7 @@ namespace DTC
             inverted = MixedToInverted(mixed);
             normal = InvertedToNormal(inverted);
 
-            string retValue = normal;
-            return retValue;
+            return normal;
         }
         /// <summary>
         /// Undoes MakeStandard's layout, then Reorder, then the word reversal.
@@ -2882,8 +2856,7 @@ namespace DTC
             inverted = MixedToInverted(mixed);
             normal = InvertedToNormal(inverted);
 
-            string retValue = normal;
-            return retValue;
+            return normal;
         }
         /// <summary>
         /// Undoes Reorder: take the last character, then the first, and repeat on what is left.
@@ -2924,8 +2897,7 @@ namespace DTC
                 pointer++;
 
                 }
-            string retValue = actual;
-            return retValue;
+            return actual;
         }
         /// <summary>
         /// Reverses each word, the same operation as Invert, so it undoes it. Words are rejoined
@@ -2960,8 +2932,7 @@ namespace DTC
                 }
                 pointer++;
             }
-            string retValue = actual;
-            return retValue;
+            return actual;
         }
         public int KrokPoKroku(string sourceText)
         {
@@ -2974,8 +2945,7 @@ namespace DTC
             textBox2.Text=string.Concat(displayTextInverted);
             label2.ForeColor = SystemColors.ControlText;
             label2.Text = "Krok1...";
-            int ret=0;
-            return ret;
+            return 0;
 
 
         }
@@ -2992,8 +2962,7 @@ namespace DTC
             // step 4 reads this copy instead.
             zapamietanyText=textBox2.Text;
             
-            int ret = 0;
-            return ret;
+            return 0;
         }
         public int KrokPoKroku3(string sourceText)
         {
@@ -3003,8 +2972,7 @@ namespace DTC
             textBox2.Text = Segment(wyrazy);
             label2.Text = "...Krok3...";
 
-            int ret = 0;
-            return ret;
+            return 0;
         }
         /// <summary>
         /// Reads zapamietanyText, not textBox2. The label ends the run for standard encoding and
@@ -3019,8 +2987,7 @@ namespace DTC
             if(radioButton1.Checked) label2.Text = "...Krok4...Gotowe";
             if (radioButton2.Checked) label2.Text = "...Krok4...";
 
-            int ret = 0;
-            return ret;
+            return 0;
         }
         /// <summary>
         /// The input is the standard code shown by step 4.
@@ -3032,8 +2999,7 @@ namespace DTC
             textBox2.Text = hex;
             label2.Text = "...Krok5...";
 
-            int ret = 0;
-            return ret;
+            return 0;
         }
         public int KrokPoKroku6(string sourceText)
         {
@@ -3041,8 +3007,7 @@ namespace DTC
             textBox2.Text =MakeBinary(sourceText);
             label2.Text = "...Krok6...Gotowe";
 
-            int ret = 0;
-            return ret;
+            return 0;
         }
         
         /// <summary>
@@ -3077,15 +3042,13 @@ namespace DTC
             label2.ForeColor = SystemColors.ControlText;
             label2.Text = "Krok1...";
 
-            int ret = 0;
-            return ret;
+            return 0;
         }
         public int KrokPoKroku2K(string sourceText)
         {
             textBox2.Text = HexToStandard(sourceText);
             label2.Text = "...Krok2...";
-            int ret = 0;
-            return ret;
+            return 0;
         }
         /// <summary>
         /// The label depends on the form: this is step 3 of complex decoding but step 1 of standard
@@ -3097,8 +3060,7 @@ namespace DTC
             if (radioButton2.Checked) label2.Text = "...Krok3...";
             if (radioButton1.Checked) label2.Text = "Krok1...";
 
-            int ret = 0;
-            return ret;
+            return 0;
         }
         /// <summary>
         /// Step 4 of complex decoding, step 2 of standard decoding.
@@ -3109,8 +3071,7 @@ namespace DTC
             textBox2.Text = MixedToInverted(sourceText);
             if (radioButton2.Checked) label2.Text = "...Krok4...";
             if (radioButton1.Checked) label2.Text = "...Krok2...";
-            int ret = 0;
-            return ret;
+            return 0;
         }
         /// <summary>
         /// The last step of either decoding form; the "Gotowe" label triggers the completion block
@@ -3121,8 +3082,7 @@ namespace DTC
             textBox2.Text = InvertedToNormal(sourceText);
             if (radioButton2.Checked) label2.Text = "...Krok5...Gotowe";
             if (radioButton1.Checked) label2.Text = "...Krok3...Gotowe";
-            int ret = 0;
-            return ret;
+            return 0;
         }
     }
     
